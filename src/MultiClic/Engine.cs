@@ -52,8 +52,9 @@ namespace MultiClic
                         end = UiStrings.EmergencyStopped;
                         break;
                     }
-                    Cursor.Position = Position ?? cursor;
-                    if (!OwnWindow.Contains(Cursor.Position))
+                    Point target = Position ?? cursor;
+                    Cursor.Position = target;
+                    if (!OwnWindow.Contains(target))
                     {
                         // Bajar y subir: izquierdo 0x2/0x4, derecho 0x8/0x10, central 0x20/0x40.
                         uint down = 2u << (2 * (int)Button);
